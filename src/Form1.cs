@@ -179,6 +179,7 @@ namespace Lowpass1stFilter
 		private void R1val_LeaveFocus(object sender, System.EventArgs e)
 		{
 			message.Text = "";
+			MkFile.Enabled = false;
 			if (useCRvalue.Checked == true)
 			{
 				return;
@@ -203,7 +204,7 @@ namespace Lowpass1stFilter
 			message.Text = "";
 			if (useCRvalue.Checked == true)				//ＣとＲからボード線図を描く。
 				{
-					if ((R1val.Text =="") || (C1val.Text ==""))
+					if (!double.TryParse(R1val.Text, out R1_val) || !double.TryParse(C1val.Text, out dC1))
 					{
 						message.Text = "C および R を入力してください。";
 						MkFile.Enabled = false;
@@ -266,7 +267,7 @@ namespace Lowpass1stFilter
 			{
 				if (usePolevalue.Checked ==true)
 				{
-				if (Pole.Text =="")						//ポールが未入力の場合
+				if (!double.TryParse(Pole.Text, out Pole_val))		//ポールが未入力か数値でない場合
 				{
 					message.Text = "Pole を入力してください。";
 					MkFile.Enabled = false;
@@ -277,6 +278,12 @@ namespace Lowpass1stFilter
 					// Index 1 is kΩ, which matches the 1 kΩ default.
 					R1val.Text ="1";						//抵抗値R1が未入力の時：1kΩとして算出する。
 					R1Unit.SelectedIndex = 1;
+				}
+				if (!double.TryParse(R1val.Text, out R1_val))
+				{
+					message.Text = "R1 を入力してください。";
+					MkFile.Enabled = false;
+					return;
 				}
 				if (gainA.Text =="1")
 				{

@@ -62,6 +62,9 @@ namespace Lowpass1stFilter.Tests
 			Click("Culculate");
 			Assert.Equal("C および R を入力してください。", Text("message"));
 			Assert.False(Get<Button>("MkFile").Enabled);
+			EnterR1C1("x", "1");
+			Click("Culculate");
+			Assert.Equal("C および R を入力してください。", Text("message"));
 
 			EnterR1C1("1", "1");
 			Click("Culculate");
@@ -77,8 +80,15 @@ namespace Lowpass1stFilter.Tests
 			Get<RadioButton>("usePolevalue").Checked = true;
 			Click("Culculate");
 			Assert.Equal("Pole を入力してください。", Text("message"));
-
+			Get<TextBox>("Pole").Text = "x";
+			Click("Culculate");
+			Assert.Equal("Pole を入力してください。", Text("message"));
 			Get<TextBox>("Pole").Text = "1";
+			Get<TextBox>("R1val").Text = "x";
+			Click("Culculate");
+			Assert.Equal("R1 を入力してください。", Text("message"));
+			Get<TextBox>("R1val").Text = "";
+
 			Get<ComboBox>("cmbFreq").SelectedIndex = 2;
 			Click("Culculate");
 			Assert.Equal("1", Text("R1val"));
