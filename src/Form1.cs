@@ -204,7 +204,7 @@ namespace Lowpass1stFilter
 			message.Text = "";
 			if (useCRvalue.Checked == true)				//ＣとＲからボード線図を描く。
 				{
-					if (!double.TryParse(R1val.Text, out R1_val) || !double.TryParse(C1val.Text, out dC1))
+					if (!double.TryParse(R1val.Text, out _) || !double.TryParse(C1val.Text, out _))
 					{
 						message.Text = "C および R を入力してください。";
 						MkFile.Enabled = false;
@@ -267,7 +267,7 @@ namespace Lowpass1stFilter
 			{
 				if (usePolevalue.Checked ==true)
 				{
-				if (!double.TryParse(Pole.Text, out Pole_val))		//ポールが未入力か数値でない場合
+				if (!double.TryParse(Pole.Text, out _))		//ポールが未入力か数値でない場合
 				{
 					message.Text = "Pole を入力してください。";
 					MkFile.Enabled = false;
@@ -279,7 +279,7 @@ namespace Lowpass1stFilter
 					R1val.Text ="1";						//抵抗値R1が未入力の時：1kΩとして算出する。
 					R1Unit.SelectedIndex = 1;
 				}
-				if (!double.TryParse(R1val.Text, out R1_val))
+				if (!double.TryParse(R1val.Text, out _))
 				{
 					message.Text = "R1 を入力してください。";
 					MkFile.Enabled = false;
