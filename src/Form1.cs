@@ -408,7 +408,7 @@ namespace Lowpass1stFilter
 				{
 					//内容をファイルに書き込む
 					//文字コードを指定する UTF-16を指定
-					enc = System.Text.Encoding.GetEncoding(1200);
+					enc = Encoding.Unicode;
 					//StreamWriter を開く	追加書込しない
 					sw = new StreamWriter(fileName, false, enc);
 					sw.WriteLine(trfFunc);
