@@ -370,9 +370,7 @@ namespace Lowpass1stFilter
 					{
 						Pole_val = double.Parse(Pole.Text);
 						Pole_val = Pole_val * Math.Pow(10,(cmbFreq.SelectedIndex -1) * 3);
-						// Freq holds rad/s only until the next assignment replaces it with Hz.
-						Freq = Pole_val * 2 * pi;
-						rad_sec.Text	=Freq.ToString();
+						rad_sec.Text	=(Pole_val * 2 * pi).ToString();
 						Freq = Pole_val;		//Hz値を設定する。
 						Omega = Freq*2*pi;		//角周波数を求めておく。
 					}
